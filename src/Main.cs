@@ -21,8 +21,7 @@ namespace lorviNix
             }
             catch (Exception e)
             {
-                // No inner exception leaves the text ending in blank lines.
-                string message = "Error patching:\n" + e.Message + " \n\n" + e.InnerException?.Message;
+                string message = "Error patching:\n" + e.Message + (e.InnerException == null ? "" : " \n\n" + e.InnerException.Message);
                 MessageBox.Show(message);
             }
         }
